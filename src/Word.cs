@@ -22,9 +22,9 @@ public class Word : MonoBehaviour
 
     private void FixedUpdate()
     {
-        // Moves along the word's own down axis, so a rotated word falls at a slant; fixedDeltaTime
-        // keeps speed in units per second.
-        transform.position += -transform.up * speed * Time.fixedDeltaTime;
+        // Moves along the direction given to Initialize; fixedDeltaTime keeps speed in units per
+        // second.
+        transform.position += direction * speed * Time.fixedDeltaTime;
 
         // Words falling below the phrase height set on GeneratePhrases are removed.
         if (transform.position.y < go.GetComponent<GeneratePhrases>().alturaFrases)
