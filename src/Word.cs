@@ -14,8 +14,8 @@ public class Word : MonoBehaviour
     void Start()
     {
 
-        go = GameObject.Find("WordsController").gameObject; //container das palavras.
-        ui = GameObject.Find("UI_Palavras").gameObject.GetComponent<RectTransform>();
+        go = GameObject.Find("WordsController"); //container das palavras.
+        ui = GameObject.Find("UI_Palavras").GetComponent<RectTransform>();
         au = GameObject.Find("Audio Source_Palavra").GetComponent<AudioSource>();
 
     }
