@@ -44,7 +44,7 @@ public class Word : MonoBehaviour
         go.GetComponent<GeneratePhrases>().PalavrasSelecionadas.Add(palavra); //adiciona a palavra a lista de PalavrasSelecionadas no GeneratePhrases.
         go.GetComponent<GeneratePhrases>().CreatePhrase(); //cria a sentença contendo a palavra selecionada.
 
-        var newParticle = (GameObject)Instantiate(particle, transform.position, Quaternion.identity, ui);
+        Instantiate(particle, transform.position, Quaternion.identity, ui);
 
         Destroy(gameObject);
     }
